@@ -46,6 +46,20 @@ namespace ValleMex {
 		ErrorMinVersion
 	}
 
+	[Serializable]
+	[StructLayout(LayoutKind.Sequential, Pack = 1)]
+	public struct HelpcenterAbTest {
+		public string Name;
+		public int Case;
+	}
+
+	[Serializable]
+	[StructLayout(LayoutKind.Sequential, Pack = 1)]
+	public struct HelpcenterBoosterInventoryItem {
+		public string Name;
+		public int Amount;
+	}
+
 	public enum InventoryAddCurrencyResult {
 		Success = 1,
 		Failure
@@ -77,6 +91,13 @@ namespace ValleMex {
 		TimedOut,
 		BackoffActive,
 		Error
+	}
+
+	[Serializable]
+	[StructLayout(LayoutKind.Sequential, Pack = 1)]
+	public struct KeyValuePair {
+		public string Key;
+		public string Value;
 	}
 
 	public enum LiveopTerminationReason {
@@ -175,6 +196,12 @@ namespace ValleMex {
 
 	public delegate OtaBool OtaDidCrashOnLastLaunch(IntPtr userData);
 
+	[Serializable]
+	[StructLayout(LayoutKind.Sequential, Pack = 1)]
+	public struct OtaEvent {
+		public OtaEventType Type;
+	}
+
 	public enum OtaEventType {
 		PackageDownloadProgress = 1,
 		PackageFileDownloadProgress,
@@ -239,6 +266,13 @@ namespace ValleMex {
 		OtaPackageDownloadResultError
 	}
 
+	[Serializable]
+	[StructLayout(LayoutKind.Sequential, Pack = 1)]
+	public struct OtaPackageInfo {
+		public string Name;
+		public string Version;
+	}
+
 	public delegate OtaBool OtaPackageInfoCompare(ref OtaPackageInfo lhs, ref OtaPackageInfo rhs, IntPtr userData);
 
 	public delegate void OtaPackageSetIterator(ref OtaPackageInfo packageInfo, IntPtr userData);
@@ -266,6 +300,13 @@ namespace ValleMex {
 	public enum ServiceActionUiBehaviour {
 		ClosePopup = 1,
 		DontClosePopup
+	}
+
+	[Serializable]
+	[StructLayout(LayoutKind.Sequential, Pack = 1)]
+	public struct ServiceAsset {
+		public string Key;
+		public string Path;
 	}
 
 	[Serializable]
@@ -322,6 +363,13 @@ namespace ValleMex {
 		FullscreenWeb = 14,
 		BundledScene = 15,
 		Last = 16
+	}
+
+	[Serializable]
+	[StructLayout(LayoutKind.Sequential, Pack = 1)]
+	public struct ServiceRewardPart {
+		public int ItemType;
+		public int Amount;
 	}
 
 	public enum StoreStatus {
