@@ -75,7 +75,7 @@ namespace Tests
 		{
 			var properties = Lay(
 				new KeyValuePair { Key = Constants.ServiceTextKeyTitle, Value = "Hello" },
-				new KeyValuePair { Key = "MESSAGE", Value = "World" },
+				new KeyValuePair { Key = Constants.ServiceTextKeyDescription, Value = "World" },
 				new KeyValuePair { Key = "EMPTY", Value = null });
 			var assets = Lay(
 				new ServiceAsset { Key = Constants.ServiceResourceKeyIcon, Path = "icon.png" },
@@ -84,7 +84,7 @@ namespace Tests
 			try
 			{
 				var read = message.GetPropertyArray();
-				Assert.Equal(new[] { Constants.ServiceTextKeyTitle, "MESSAGE", "EMPTY" }, Array.ConvertAll(read, p => p.Key));
+				Assert.Equal(new[] { Constants.ServiceTextKeyTitle, Constants.ServiceTextKeyDescription, "EMPTY" }, Array.ConvertAll(read, p => p.Key));
 				Assert.Equal(new[] { "Hello", "World", null }, Array.ConvertAll(read, p => p.Value));
 				var readAssets = message.GetAssetArray();
 				Assert.Equal(new[] { "icon.png", "back.png" }, Array.ConvertAll(readAssets, a => a.Path));
